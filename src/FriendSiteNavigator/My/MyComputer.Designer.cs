@@ -1,0 +1,15 @@
+namespace FriendSiteNavigator.My
+{
+
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+   [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+   internal class MyComputer : Microsoft.VisualBasic.Devices.ServerComputer
+   {
+       [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+       [System.Diagnostics.DebuggerHiddenAttribute()]
+       public MyComputer()
+       {
+       }
+   }
+
+}

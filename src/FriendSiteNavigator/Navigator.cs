@@ -26,7 +26,7 @@ namespace FriendSiteNavigator
          int i;
          // UBound(Str1,1)+1 equals Str1.Length, so the array copies every item; an empty call
          // leaves an empty array and nothing renders.
-         this.NavigateURL=(string[]) Array.CreateInstance(typeof(string),Information.UBound(Str1,1)+1);
+         this.NavigateURL=new string[Information.UBound(Str1,1)+1];
          for(i=0;i<=Information.UBound(Str1,1);i++)
       {
          this.NavigateURL[i]=Str1[i];

@@ -45,10 +45,9 @@ namespace FriendSiteNavigator
       if(this.NavigateURL!=null)
       {
          int i;
-            int num1=this.NavigateURL.Length-2;
          // Steps by two over name/address pairs, so a trailing name with no address is skipped.
-         // Example: 5 items give num1 = 3, i = 0 and 2, rendering two links.
-         for(i=0;i<=num1;i+=2)
+         // Example: 5 items give a bound of 3, i = 0 and 2, rendering two links.
+         for(i=0;i<=this.NavigateURL.Length-2;i+=2)
          {
             str1.Append("[<a href='"+EncodeAttribute(this.NavigateURL[i+1])+"'>"+HttpContext.Current.Server.HtmlEncode(this.NavigateURL[i])+"</a>] ");
          }

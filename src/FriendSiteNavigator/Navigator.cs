@@ -20,16 +20,16 @@ namespace FriendSiteNavigator
       /// <summary>
       /// 列表Name[0],URL[0],Name[1],URL[1]......
       /// </summary>
-      /// <param name="Str1">列表Name[0],URL[0],Name[1],URL[1]......</param>
-      public void NavigateList(params string[] Str1)
+      /// <param name="namesAndUrls">列表Name[0],URL[0],Name[1],URL[1]......</param>
+      public void NavigateList(params string[] namesAndUrls)
       {
          int i;
-         // UBound(Str1,1)+1 equals Str1.Length, so the array copies every item; an empty call
+         // UBound(namesAndUrls,1)+1 equals namesAndUrls.Length, so the array copies every item; an empty call
          // leaves an empty array and nothing renders.
-         this.NavigateURL=new string[Information.UBound(Str1,1)+1];
-         for(i=0;i<=Information.UBound(Str1,1);i++)
+         this.NavigateURL=new string[Information.UBound(namesAndUrls,1)+1];
+         for(i=0;i<=Information.UBound(namesAndUrls,1);i++)
       {
-         this.NavigateURL[i]=Str1[i];
+         this.NavigateURL[i]=namesAndUrls[i];
       }
 
    }
@@ -41,7 +41,7 @@ namespace FriendSiteNavigator
    protected override void RenderContents(HtmlTextWriter output)
    {
 
-      StringBuilder str1=new StringBuilder();
+      StringBuilder links=new StringBuilder();
       if(this.NavigateURL!=null)
       {
          int i;
@@ -49,9 +49,9 @@ namespace FriendSiteNavigator
          // Example: 5 items give a bound of 3, i = 0 and 2, rendering two links.
          for(i=0;i<=this.NavigateURL.Length-2;i+=2)
          {
-            str1.Append("[<a href='"+EncodeAttribute(this.NavigateURL[i+1])+"'>"+HttpContext.Current.Server.HtmlEncode(this.NavigateURL[i])+"</a>] ");
+            links.Append("[<a href='"+EncodeAttribute(this.NavigateURL[i+1])+"'>"+HttpContext.Current.Server.HtmlEncode(this.NavigateURL[i])+"</a>] ");
          }
-         output.Write(str1.ToString());
+         output.Write(links.ToString());
       }
    }
 
